@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using System.Threading;
+using MCS = RentaZo.Common.Script;
+using RentaZo.Common;
+using RentaZo.Common.ObjectModel;
+using RentaZo.Common.Context;
+using RentaZo.Translation;
+using RentaZo.Prilaria;
+
+namespace RentaZo.FindPlugin
+{
+	public class FindPlugin : IFindPlugin
+	{
+		private static int instanceCount = 0;
+
+		TranslationControl translationControl;
+		Thread thread;
+
+		private void ThreadEntry()
+		{
+			FindForm2 findForm = new FindForm2(translationControl);
+			Application.Run(findForm);
+			// Runs only after the window's message loop ends, freeing the single-window slot.
+			instanceCount--;
+		}
+
+		public void Trigger(TranslationControl translationControl)
+		{
+			// The count is static, so one window is allowed across all plugin instances.
+			if (instanceCount == 0)
+			{
+				instanceCount++;
+				this.translationControl=translationControl;
+				// The form runs its own message loop on this thread, independent of the editor's
+				// UI thread.
+				thread = new Thread(new ThreadStart(ThreadEntry));
+				thread.Start();
+			}
+		}
+	}
+}
