@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using System.Threading;
-using MCS = RentaZo.Common.Script;
 using RentaZo.Common;
-using RentaZo.Common.ObjectModel;
-using RentaZo.Common.Context;
 using RentaZo.Translation;
 using RentaZo.Prilaria;
 

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using RentaZo.Common.Localizer;
-using RentaZo.Common.ObjectModel;
-using RentaZo.Common.Alignment;
 using RentaZo.Translation;
 
 namespace RentaZo.Prilaria
