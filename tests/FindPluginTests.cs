@@ -25,6 +25,7 @@ namespace RentaZo.Tests
 				Assert.False(form.Controls["buttFind"].Enabled);
 				Assert.False(form.Controls["buttReplace"].Enabled);
 				Assert.True(form.Controls["buttClose"].Enabled);
+				Assert.True((bool)form.Invoke(new Func<bool>(() => Thread.CurrentThread.IsBackground)));
 
 				new RentaZo.FindPlugin.FindPlugin().Trigger(new TranslationControl());
 				Thread.Sleep(1000);

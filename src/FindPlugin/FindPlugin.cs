@@ -29,8 +29,9 @@ namespace RentaZo.FindPlugin
 				instanceCount++;
 				this.translationControl=translationControl;
 				// The form runs its own message loop on this thread, independent of the editor's
-				// UI thread.
+				// UI thread; a background thread, so it ends when the editor exits.
 				thread = new Thread(new ThreadStart(ThreadEntry));
+				thread.IsBackground = true;
 				thread.Start();
 			}
 		}
